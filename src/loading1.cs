@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class loading1 : MonoBehaviour
 {
+    public float countdown;
     public loading1() {}
     public virtual void Update()
     {

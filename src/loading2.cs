@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class loading2 : MonoBehaviour
 {
+    public float countdown;
     public loading2() {}
     public virtual void Update()
     {

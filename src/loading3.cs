@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class loading3 : MonoBehaviour
 {
+    public float countdown;
     public loading3() {}
     public virtual void Update()
     {
